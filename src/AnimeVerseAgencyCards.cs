@@ -3,7 +3,6 @@ using System.Linq;
 using UnboundLib;
 using UnboundLib.Cards;
 using UnityEngine;
-using AnimeCards.MonoBehaviours;
 using AnimeCards;
 
 namespace AnimeCards.Cards

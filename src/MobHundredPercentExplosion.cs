@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnboundLib.GameModes;
-using AnimeCards.CardSystem;
 
 namespace AnimeCards.Cards
 {

@@ -1,7 +1,6 @@
 using System;
 using AnimeCards;
 using UnboundLib.Cards;
-using AnimeCards.Effects;
 using UnityEngine;
 
 namespace AnimeCards.Cards

@@ -1,6 +1,5 @@
 using AnimeCards;
 using UnboundLib.Cards;
-using AnimeCards.Effects;
 using UnityEngine;
 
 namespace AnimeCards.Cards
