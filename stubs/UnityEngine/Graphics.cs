@@ -1,5 +1,5 @@
 // Stand-in for the engine's textures, sprites, renderers and 2D physics queries. Nothing is drawn:
-// a texture holds its decoded pixels, a renderer holds the values a renderer would draw with, and
+// a texture holds the size of its decoded image, a renderer the values it would draw with, and
 // Physics2D answers from the positions of the live colliders. PNG data is decoded for real by
 // StbImageSharp.
 using System;
@@ -37,19 +37,13 @@ namespace UnityEngine
     {
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
         {
-            this.Resize(width, height, new byte[width * height * 4]);
+            this.Resize(width, height);
         }
 
-        /// <summary>
-        /// The texture's pixels, four bytes (red, green, blue, alpha) a pixel, row by row.
-        /// </summary>
-        public byte[] pixels { get; private set; }
-
-        internal void Resize(int width, int height, byte[] pixels)
+        internal void Resize(int width, int height)
         {
             this.width = width;
             this.height = height;
-            this.pixels = pixels;
         }
     }
 
@@ -64,7 +58,7 @@ namespace UnityEngine
             try
             {
                 ImageResult image = ImageResult.FromMemory(data, ColorComponents.RedGreenBlueAlpha);
-                tex.Resize(image.Width, image.Height, image.Data);
+                tex.Resize(image.Width, image.Height);
                 return true;
             }
             catch (Exception e)
@@ -78,13 +72,13 @@ namespace UnityEngine
     public class Sprite : Object
     {
         public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
-        public float pixelsPerUnit { get; private set; }
 
+        /// <summary>
+        /// A sprite of the given part of the texture; nothing is drawn, so only the texture is kept.
+        /// </summary>
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
         {
-            return new Sprite { texture = texture, rect = rect, pivot = pivot, pixelsPerUnit = pixelsPerUnit };
+            return new Sprite { texture = texture };
         }
     }
 

@@ -58,10 +58,6 @@ namespace UnityEngine
             live.Add(this);
         }
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public T AddComponent<T>() where T : Component => (T)this.AddComponent(typeof(T));
 
         public Component AddComponent(Type type)
