@@ -201,7 +201,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var vr = player.gameObject.GetComponent<VampireRegenEffect>();
-            if (vr != null) Object.Destroy(vr);
+            if (vr != null) Object.DestroyImmediate(vr);
         }
 
         /// <summary>

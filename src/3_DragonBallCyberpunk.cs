@@ -57,7 +57,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var bm = player.gameObject.GetComponent<BaryonModeEffect>();
-            if (bm != null) Object.Destroy(bm);
+            if (bm != null) Object.DestroyImmediate(bm);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Movement Speed", "+45%"), Stat(true, "Attack Speed", "+35%"), Stat(true, "Damage", "+25%"), Stat(false, "Health Drain", "2%/s") };
@@ -94,9 +94,9 @@ namespace AnimeCards.Cards
             // Below 1 slows the bullet: 0.45 is shown as "-55%".
             gun.projectileSpeed *= 0.45f;
             gun.reloadTimeAdd += 1.0f;
-            // Ammo is reduced by 2 but held at 1 or more, so a 2-round gun still keeps one shot;
-            // e.g. 3 becomes 1, 1 stays 1. This loss has no stat line.
-            gun.ammo = Mathf.Max(1, gun.ammo - 2);
+            // Ammo is added to the player's, so this takes 2 rounds off the magazine; e.g. 3
+            // becomes 1. This loss has no stat line.
+            gun.ammo -= 2;
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Damage", "+250%"), Stat(true, "Bullet Size", "+250%"), Stat(false, "Bullet Speed", "-55%"), Stat(false, "Reload Time", "+1.0s") };
     }
@@ -127,7 +127,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var it = player.gameObject.GetComponent<InstantTransmissionEffect>();
-            if (it != null) Object.Destroy(it);
+            if (it != null) Object.DestroyImmediate(it);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Instant Teleport on Block", "8m"), Stat(true, "Additional Block", "+1"), Stat(false, "Block Cooldown", "+0.25s") };
@@ -164,9 +164,8 @@ namespace AnimeCards.Cards
             gun.damage *= 1.6f;
             gun.knockback *= 1.8f;
             gun.size *= 1.8f;
-            // Held at 1 or more, so a 1-round gun keeps its single shot; the "-1" stat is then not
-            // what happens.
-            gun.ammo = Mathf.Max(1, gun.ammo - 1);
+            // Ammo is added to the player's, so this takes 1 round off the magazine.
+            gun.ammo -= 1;
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Damage", "+60%"), Stat(true, "Bullet Size", "+80%"), Stat(true, "Knockback", "+80%"), Stat(false, "Max Ammo", "-1") };
     }
@@ -195,7 +194,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var ba = player.gameObject.GetComponent<BerserkerArmorEffect>();
-            if (ba != null) Object.Destroy(ba);
+            if (ba != null) Object.DestroyImmediate(ba);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Max Health", "+25%"), Stat(true, "Crisis Scaling", "Speed & Lifesteal up as HP drops") };

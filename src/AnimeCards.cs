@@ -266,8 +266,8 @@ namespace AnimeCards.Cards
         {
             var shield = player.gameObject.GetComponent<ConquerorsHakiEffect>();
             // Unity's overloaded null check also catches a component that was already destroyed.
-            // Object.Destroy takes effect at the end of the frame, not right away.
-            if (shield != null) Object.Destroy(shield);
+            // Object.DestroyImmediate takes effect right away, not at the end of the frame.
+            if (shield != null) Object.DestroyImmediate(shield);
         }
         protected override CardInfoStat[] GetStats() => new[] { Stat(true, "Steam Blast on Block", "Repels & Stuns nearby enemies"), Stat(true, "Max Health", "+45%"), Stat(false, "Block Cooldown", "+30%") };
     }
@@ -401,9 +401,8 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var bubble = player.gameObject.GetComponent<LimitlessInfinityEffect>();
-            // The component is destroyed at the end of the frame. Until then, GetComponent can
-            // still return it.
-            if (bubble != null) Object.Destroy(bubble);
+            // The component is destroyed at once, so GetComponent no longer returns it.
+            if (bubble != null) Object.DestroyImmediate(bubble);
         }
         protected override CardInfoStat[] GetStats() => new[] { Stat(true, "Black Hole Shield", "Absorbs & slows nearby bullets"), Stat(true, "Extra Block", "+1") };
     }

@@ -153,10 +153,9 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
-            // The null check covers the case where the component is already gone. Object.Destroy
-            // runs at the end of the frame, so the component still exists for the rest of this
-            // frame.
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            // The null check covers the case where the component is already gone.
+            // DestroyImmediate removes it at once, not at the end of the frame.
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -558,7 +557,8 @@ namespace AnimeCards.Cards
         {
             Stat(true, "Extra Projectiles", "+5"),
             Stat(true, "Bullet Speed", "+70%"),
-            Stat(true, "Max Ammo", "+6")
+            Stat(true, "Max Ammo", "+6"),
+            Stat(false, "Spread", "+12%")
         };
     }
 
@@ -615,7 +615,7 @@ namespace AnimeCards.Cards
             // Destroys whichever AlmightyPushEffect is found first. That is fine because the two
             // push cards add the same component type, so either one can be removed.
             AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

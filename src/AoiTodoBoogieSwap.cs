@@ -41,7 +41,7 @@ namespace AnimeCards.Cards
             // GetComponent returns the first match, so each removal destroys one instance. The
             // null check covers a player with none left.
             var eff = player.gameObject.GetComponent<BoogieWoogieEffect>();
-            if (eff != null) UnityEngine.Object.Destroy(eff);
+            if (eff != null) UnityEngine.Object.DestroyImmediate(eff);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -31,7 +31,7 @@ namespace AnimeCards.Cards
             // Destroys the first AlmightyPushEffect found, which may have been added by another
             // card. The null check covers a component that is already gone.
             AlmightyPushEffect comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -37,7 +37,7 @@ namespace AnimeCards.Cards
             // Removes only the first instance found, so effects stacked from other cards stay. A
             // missing component is skipped.
             IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

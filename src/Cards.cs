@@ -370,7 +370,7 @@ namespace AnimeCards.Cards
             var eff = player.gameObject.GetComponent<TimeErasureEffect>();
             // The null check covers a player whose component is already gone, so removing the card
             // never throws.
-            if (eff != null) UnityEngine.Object.Destroy(eff);
+            if (eff != null) UnityEngine.Object.DestroyImmediate(eff);
         }
 
         protected override CardInfoStat[] GetStats() => new[]
@@ -469,7 +469,7 @@ namespace AnimeCards.Cards
             // component and leaves the rest.
             var eff = player.gameObject.GetComponent<IAmAtomicEffect>();
             // With no component present, removal does nothing instead of throwing.
-            if (eff != null) UnityEngine.Object.Destroy(eff);
+            if (eff != null) UnityEngine.Object.DestroyImmediate(eff);
         }
 
         protected override CardInfoStat[] GetStats() => new[]

@@ -29,7 +29,7 @@ namespace AnimeCards.Cards
             // The first matching component is removed; any further copies stay in place until
             // their own removal runs.
             var effect = player.gameObject.GetComponent<AnimeCards.BoogieWoogieEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

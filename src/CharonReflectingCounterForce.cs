@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
             // Removing one copy destroys only the first instance found. If none exists, the call
             // does nothing.
             AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
         {
             IAmAtomicEffect e = player.gameObject.GetComponent<IAmAtomicEffect>();
             // Skipping the null check would pass null to Destroy when no component is attached.
-            if (e != null) UnityEngine.Object.Destroy(e);
+            if (e != null) UnityEngine.Object.DestroyImmediate(e);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+130%"), Stat(true, "Bullet Size", "+80%"), Stat(true, "Knockback", "+150%"), Stat(true, "Health", "+40%") }; }
     }

@@ -32,7 +32,7 @@ namespace AnimeCards.Cards
             // Removes only the first TimeErasureEffect found. The null check covers a component
             // that is already gone.
             TimeErasureEffect comp = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

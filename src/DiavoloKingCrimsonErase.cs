@@ -41,7 +41,7 @@ namespace AnimeCards.Cards
             // GetComponent returns only the first match, so each removal destroys one effect. The
             // null check covers a player with none left.
             var eff = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (eff != null) UnityEngine.Object.Destroy(eff);
+            if (eff != null) UnityEngine.Object.DestroyImmediate(eff);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -34,7 +34,7 @@ namespace AnimeCards.Cards
             // GetComponent finds only one instance, so removing a single card deletes one effect
             // and leaves any others from other copies or other cards of the same type.
             var effect = player.gameObject.GetComponent<AnimeCards.IAmAtomicEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

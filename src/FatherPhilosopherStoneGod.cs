@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
             // Only the first instance found is destroyed, so stacked effects from other picks
             // remain. A missing component is skipped.
             IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

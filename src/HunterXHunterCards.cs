@@ -56,7 +56,7 @@ namespace AnimeCards.Cards
             // GetComponent returns only one match, so removing one copy destroys one component and
             // leaves any other in place. The null check covers a component already gone.
             var effect = player.gameObject.GetComponent<BaryonModeEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] {
             Stat(true, "Damage", "+200%"),

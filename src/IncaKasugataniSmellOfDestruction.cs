@@ -14,7 +14,7 @@ namespace AnimeCards.Cards
         protected override string GetTitle() => "Inca: Thermal Danger Lines";
         protected override string GetDescription() => "Smells invisible explosive trajectory lines in the air and detonates them on command.";
         protected override CardInfo.Rarity GetRarity() => CardInfo.Rarity.Uncommon;
-        protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DefensiveBlue;
+        protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DestructiveRed;
 
         public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
         {

@@ -13,7 +13,7 @@ namespace AnimeCards.Cards
         protected override string GetTitle() => "Sister Iris: Sol Prayer Ward";
         protected override string GetDescription() => "'Latom.' The prayer sends departed souls to Sol, blessing surviving allies with light.";
         protected override CardInfo.Rarity GetRarity() => CardInfo.Rarity.Common;
-        protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DestructiveRed;
+        protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DefensiveBlue;
 
         public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
         {

@@ -30,7 +30,7 @@ namespace AnimeCards.Cards
             // Removal takes only the first instance found, so effects shared with other cards may
             // be left behind.
             var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -29,7 +29,7 @@ namespace AnimeCards.Cards
         {
             // Destroys only the first component GetComponent finds, once per removed copy.
             var effect = player.gameObject.GetComponent<TimeStopEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         /// <summary>
         /// The freeze length shown here is text only and is not set by this class.
@@ -88,7 +88,7 @@ namespace AnimeCards.Cards
         {
             // Removes one component per removed copy. The null check covers a missing component.
             var effect = player.gameObject.GetComponent<VampireRegenEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] {
             Stat(true, "Life Steal", "+35%"),

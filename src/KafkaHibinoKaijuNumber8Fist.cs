@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             AlmightyPushEffect comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

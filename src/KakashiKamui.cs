@@ -32,7 +32,7 @@ namespace AnimeCards.Cards
             // GetComponent finds only the first component, so one removal undoes one pick.
             InstantTransmissionEffect comp = player.gameObject.GetComponent<InstantTransmissionEffect>();
             // Guarded so removal does nothing if the component is already gone.
-            if (comp != null) Destroy(comp);
+            if (comp != null) DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()

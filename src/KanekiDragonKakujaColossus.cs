@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
             var effect = player.gameObject.GetComponent<IAmAtomicEffect>();
             // Skips the destroy if no component is found, so removal stays harmless when none is
             // attached.
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
         {

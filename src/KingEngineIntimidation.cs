@@ -34,7 +34,7 @@ namespace AnimeCards.Cards
         {
             KingEngineEffect e = player.gameObject.GetComponent<KingEngineEffect>();
             // Guard keeps Destroy from being called with null.
-            if (e != null) UnityEngine.Object.Destroy(e);
+            if (e != null) UnityEngine.Object.DestroyImmediate(e);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Health", "+60%"), Stat(true, "Block Cooldown", "-20%") }; }
     }

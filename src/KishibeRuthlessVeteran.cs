@@ -130,9 +130,9 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var comp = player.gameObject.GetComponent<IAmAtomicEffect>();
-            // The null check covers a player whose component is already gone. Unity's Destroy only
-            // takes effect at the end of the frame, so the component is still found until then.
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            // The null check covers a player whose component is already gone. DestroyImmediate
+            // takes effect at once, so a second removal in the same frame finds the next one.
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -260,7 +260,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -357,7 +357,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -619,7 +619,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             var comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()

@@ -38,7 +38,7 @@ namespace AnimeCards.Cards
         {
             // Removes one component per removed copy, leaving any others.
             var effect = player.gameObject.GetComponent<ExplosionStunEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] {
             Stat(true, "Explosion Damage", "+400%"),
@@ -140,7 +140,7 @@ namespace AnimeCards.Cards
         {
             // Removes one component per removed copy.
             var effect = player.gameObject.GetComponent<ReturnByDeathEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] {
             Stat(true, "Return by Death", "Revives automatically upon fatal blow"),

@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
             // GetComponent returns just one of them, so each removal destroys one instance; the
             // null check covers a component already destroyed elsewhere.
             var effect = player.gameObject.GetComponent<BoogieWoogieEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
         {

@@ -33,7 +33,7 @@ namespace AnimeCards.Cards
             // Destroys whichever AlmightyPushEffect is found first, which may have been added by
             // another card. The null check covers a component that is already gone.
             var comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) Object.Destroy(comp);
+            if (comp != null) Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -29,7 +29,7 @@ namespace AnimeCards.Cards
         // Only the first TimeStopEffect found is destroyed, one per removal, leaving any from
         // other copies in place.
         var el = player.gameObject.GetComponent<TimeStopEffect>();
-        if (el != null) UnityEngine.Object.Destroy(el);
+        if (el != null) UnityEngine.Object.DestroyImmediate(el);
     }
     protected override CardInfoStat[] GetStats() {
         // The 1.75 second freeze shown here is text only; SetupStats sets no freeze length.

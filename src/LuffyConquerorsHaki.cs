@@ -33,7 +33,7 @@ namespace AnimeCards.Cards
             // Removes only the first matching component, undoing one pick at a time.
             ConquerorsHakiEffect comp = player.gameObject.GetComponent<ConquerorsHakiEffect>();
             // Null-guarded so a missing component is skipped rather than destroyed.
-            if (comp != null) Destroy(comp);
+            if (comp != null) DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()

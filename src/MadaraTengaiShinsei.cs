@@ -21,8 +21,8 @@ namespace AnimeCards.Cards
             gun.knockback *= 3.0f;
             // Adds a flat second to reload time.
             gun.reloadTimeAdd += 1.0f;
-            // Removes two rounds but never drops below one: 3 becomes 1, 5 becomes 3, 1 stays 1.
-            gun.ammo = Mathf.Max(1, gun.ammo - 2);
+            // Removes two rounds from the player's magazine: 3 becomes 1, 5 becomes 3.
+            gun.ammo -= 2;
         }
 
         protected override CardInfoStat[] GetStats()

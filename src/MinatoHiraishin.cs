@@ -36,12 +36,12 @@ namespace AnimeCards.Cards
 
         /// <summary>
         /// Removes a single component per removed card. The null check covers a player with no such
-        /// component, and Unity defers the destroy until the end of the frame.
+        /// component, and the destroy takes effect at once.
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             FlyingRaijinEffect comp = player.gameObject.GetComponent<FlyingRaijinEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace AnimeCards.Cards
             // Only one matching instance is destroyed, which may be the one another card added
             // instead of this card's own.
             var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -46,9 +46,9 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             AlmightyPushEffect comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            // Object.Destroy takes effect at the end of the current frame, so the component is
-            // still found by GetComponent until then.
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            // Object.DestroyImmediate takes effect at once, so GetComponent no longer finds the
+            // component.
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             IAmAtomicEffect comp = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -188,7 +188,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             RulersAuthorityEffect comp = player.gameObject.GetComponent<RulersAuthorityEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -272,7 +272,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             RulersAuthorityEffect comp = player.gameObject.GetComponent<RulersAuthorityEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -401,7 +401,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             IAmAtomicEffect comp = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -665,7 +665,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             TimeErasureEffect comp = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -156,9 +156,9 @@ public class AizenKyokaSuigetsu : AnimeCardBase
     {
         var e = player.gameObject.GetComponent<TimeStopEffect>();
         // The null check covers a component that is already gone. Object here is
-        // UnityEngine.Object, and Destroy takes effect at the end of the frame rather than at
-        // once.
-        if (e != null) Object.Destroy(e);
+        // UnityEngine.Object, and DestroyImmediate takes effect at once rather than at the end of
+        // the frame.
+        if (e != null) Object.DestroyImmediate(e);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -198,7 +198,7 @@ public class AizenHogyoku : AnimeCardBase
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
         var e = player.gameObject.GetComponent<VampireRegenEffect>();
-        if (e != null) Object.Destroy(e);
+        if (e != null) Object.DestroyImmediate(e);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -633,7 +633,7 @@ public class YamiDarkCloakedDimensionSlash : AnimeCardBase
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
         var e = player.gameObject.GetComponent<AlmightyPushEffect>();
-        if (e != null) Object.Destroy(e);
+        if (e != null) Object.DestroyImmediate(e);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -698,7 +698,7 @@ public class JuliusChronoStasisTime : AnimeCardBase
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
         var e = player.gameObject.GetComponent<KingEngineEffect>();
-        if (e != null) Object.Destroy(e);
+        if (e != null) Object.DestroyImmediate(e);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
             // pairing with one AddComponent.
             BaryonModeEffect comp = player.gameObject.GetComponent<BaryonModeEffect>();
             // The null check covers removal when the component was already destroyed elsewhere.
-            if (comp != null) Destroy(comp);
+            if (comp != null) DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()

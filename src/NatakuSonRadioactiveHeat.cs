@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
             // The first instance found may belong to another card's pick. Since only one is
             // destroyed, the count still drops by exactly one.
             IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

@@ -30,7 +30,7 @@ namespace AnimeCards.Cards
             // Removes only the first match found; if another card added the same effect, one
             // instance stays on the player.
             var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
-            if (effect != null) UnityEngine.Object.Destroy(effect);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -36,12 +36,12 @@ namespace AnimeCards.Cards
 
         /// <summary>
         /// Destroys at most one component per removal. It does nothing if none is present, and
-        /// Unity removes the component at the end of the frame.
+        /// Unity removes the component at once.
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             TimeErasureEffect comp = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         /// <summary>

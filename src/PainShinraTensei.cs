@@ -35,12 +35,12 @@ namespace AnimeCards.Cards
 
         /// <summary>
         /// Destroys one component per removal. The null check keeps a removal without a matching
-        /// component from reaching Destroy. Unity destroys the component at the end of the frame.
+        /// component from reaching DestroyImmediate, which removes the component at once.
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             AlmightyPushEffect comp = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (comp != null) UnityEngine.Object.Destroy(comp);
+            if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
         }
 
         /// <summary>

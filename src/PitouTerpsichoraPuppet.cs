@@ -194,7 +194,7 @@ public class SungJinwooRulersHand : AnimeCardBase {
         RulersAuthorityEffect component = player.gameObject.GetComponent<RulersAuthorityEffect>();
         // The null check covers the case where the component was already destroyed or never added.
         // Without it, Destroy would be called on null.
-        if (component != null) { GameObject.Destroy(component); }
+        if (component != null) { GameObject.DestroyImmediate(component); }
     }
     protected override CardInfoStat[] GetStats() { return new CardInfoStat[]{ Stat(true, "Bullet Size", "+70%"), Stat(true, "Knockback", "+140%"), Stat(true, "Health", "+30%") }; }
 }
@@ -251,7 +251,7 @@ public class AinzOoalGownFallenDown : AnimeCardBase {
     /// </summary>
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
         IAmAtomicEffect component = player.gameObject.GetComponent<IAmAtomicEffect>();
-        if (component != null) { GameObject.Destroy(component); }
+        if (component != null) { GameObject.DestroyImmediate(component); }
     }
     protected override CardInfoStat[] GetStats() { return new CardInfoStat[]{ Stat(true, "Damage", "+150%"), Stat(true, "Bullet Size", "+120%"), Stat(false, "Reload Time", "+30%"), Stat(true, "Health", "+40%") }; }
 }
@@ -336,7 +336,7 @@ public class CidKagenouIAmAtomic : AnimeCardBase {
     }
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
         IAmAtomicEffect component = player.gameObject.GetComponent<IAmAtomicEffect>();
-        if (component != null) { GameObject.Destroy(component); }
+        if (component != null) { GameObject.DestroyImmediate(component); }
     }
     protected override CardInfoStat[] GetStats() { return new CardInfoStat[]{ Stat(true, "Damage", "+160%"), Stat(true, "Bullet Size", "+130%"), Stat(true, "Knockback", "+220%"), Stat(false, "Attack Delay", "+40%") }; }
 }

@@ -38,7 +38,7 @@ namespace AnimeCards.Cards
             // GetComponent returns only the first instance, so one removal destroys exactly one of
             // possibly several stacked effects. If none is present, nothing happens.
             IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace AnimeCards.Cards
             // Only the first instance found is destroyed, so removing one copy leaves the others
             // active. A missing component is ignored.
             TimeErasureEffect effect = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (effect != null) Destroy(effect);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
         {
             AlmightyPushEffect p = player.gameObject.GetComponent<AlmightyPushEffect>();
             // Null guard for when the component is already gone.
-            if (p != null) UnityEngine.Object.Destroy(p);
+            if (p != null) UnityEngine.Object.DestroyImmediate(p);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Block Cooldown", "-25%"), Stat(true, "Health", "+40%"), Stat(true, "Reflects", "+2") }; }
     }

@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
         {
             RulersAuthorityEffect r = player.gameObject.GetComponent<RulersAuthorityEffect>();
             // Destroy is called only when a component exists.
-            if (r != null) UnityEngine.Object.Destroy(r);
+            if (r != null) UnityEngine.Object.DestroyImmediate(r);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+90%"), Stat(true, "Bullet Size", "+60%"), Stat(true, "Health", "+35%"), Stat(true, "Knockback", "+100%") }; }
     }

@@ -37,9 +37,9 @@ namespace AnimeCards.Cards
             // GetComponent returns the first match, whichever card added it. The null check covers
             // removal when the component is already gone.
             IAmAtomicEffect mod = player.gameObject.GetComponent<IAmAtomicEffect>();
-            // Unity's Destroy is deferred to the end of the frame, so the effect still runs for
-            // the rest of the current one.
-            if (mod != null) Destroy(mod);
+            // DestroyImmediate is not deferred to the end of the frame, so the effect stops at
+            // once.
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -107,7 +107,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             TimeErasureEffect mod = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (mod != null) Destroy(mod);
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -150,7 +150,7 @@ namespace AnimeCards.Cards
         {
             // The first AlmightyPushEffect found is destroyed, whichever card added it.
             AlmightyPushEffect mod = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (mod != null) Destroy(mod);
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -221,7 +221,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             IAmAtomicEffect mod = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (mod != null) Destroy(mod);
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -395,7 +395,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             BoogieWoogieEffect mod = player.gameObject.GetComponent<BoogieWoogieEffect>();
-            if (mod != null) Destroy(mod);
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -461,7 +461,7 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             AlmightyPushEffect mod = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (mod != null) Destroy(mod);
+            if (mod != null) DestroyImmediate(mod);
         }
 
         protected override CardInfoStat[] GetStats()

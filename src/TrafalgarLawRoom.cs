@@ -31,7 +31,7 @@ namespace AnimeCards.Cards
             // GetComponent returns the first match, so each removal undoes one pick.
             RoomShamblesEffect comp = player.gameObject.GetComponent<RoomShamblesEffect>();
             // Skips destruction when no component is attached.
-            if (comp != null) Destroy(comp);
+            if (comp != null) DestroyImmediate(comp);
         }
 
         protected override CardInfoStat[] GetStats()

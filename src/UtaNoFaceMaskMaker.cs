@@ -35,7 +35,7 @@ namespace AnimeCards.Cards
             // Removal takes whichever BoogieWoogieEffect GetComponent returns first, not
             // necessarily the one this card added.
             var effect = player.gameObject.GetComponent<BoogieWoogieEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
         {

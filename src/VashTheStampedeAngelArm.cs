@@ -39,7 +39,7 @@ namespace AnimeCards.Cards
         {
             IAmAtomicEffect a = player.gameObject.GetComponent<IAmAtomicEffect>();
             // Null guard for when no component is present.
-            if (a != null) UnityEngine.Object.Destroy(a);
+            if (a != null) UnityEngine.Object.DestroyImmediate(a);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+160%"), Stat(true, "Bullet Size", "+120%"), Stat(true, "Knockback", "+200%"), Stat(false, "Attack Delay", "+35%") }; }
     }

@@ -36,7 +36,7 @@ namespace AnimeCards.Cards
             // Removes just one component per call; the null check covers the case where none is
             // attached.
             var effect = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (effect != null) Object.Destroy(effect);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new CardInfoStat[]
         {

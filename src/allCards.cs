@@ -127,7 +127,7 @@ public class GutsBerserkerArmor : AnimeCardBase
         var comp = player.gameObject.GetComponent<BerserkerArmorEffect>();
         // The null check covers a player whose component was already destroyed, so removal does
         // nothing instead of throwing.
-        if (comp != null) UnityEngine.Object.Destroy(comp);
+        if (comp != null) UnityEngine.Object.DestroyImmediate(comp);
     }
 
     /// <summary>

@@ -70,6 +70,10 @@ namespace AnimeCards.Tests
             Assert.Null(bad.sprite);
             Assert.Null(bad.cardArt);
             Assert.Contains("Warning: LoadImage", this.plugin.LoadLog);
+
+            // A title registered with no class name finds no art, and asking for it does not throw.
+            AnimeArtManager.RegisterCard("A card with no class", null);
+            Assert.Null(AnimeArtManager.GetCardArt("A card with no class"));
         }
 
         /// <summary>

@@ -150,16 +150,19 @@ namespace AnimeCards.Tests
         }
 
         [Fact]
-        public void TimeErasureBlinksSevenAndSpeedsUpByFortyPercent()
+        public void TimeErasureBlinksSevenAndSpeedsUpByFortyPercentForAWhile()
         {
             using Round round = new Round();
             round.Pick("DiavoloKingCrimsonErase");
             float speed = round.One.data.stats.movementSpeed;
 
             round.One.data.block.DoBlock();
+            round.One.data.block.DoBlock();
 
-            Near(new Vector3(4f, 0f, 0f), round.One.transform.position);
+            Near(new Vector3(11f, 0f, 0f), round.One.transform.position);
             Assert.Equal(speed * 1.4f, round.One.data.stats.movementSpeed, 3);
+            Round.Frames(2, 1f);
+            Assert.Equal(speed, round.One.data.stats.movementSpeed, 3);
         }
 
         [Fact]

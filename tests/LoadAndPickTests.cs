@@ -60,6 +60,10 @@ namespace AnimeCards.Tests
             round.Pick("GojoInfiniteVoid");
             round.Pick("GojoInfiniteVoid");
             Assert.Equal(1.69f, round.One.data.block.cdMultiplier, 3);
+
+            // Goku: Spirit Bomb takes two rounds off the magazine of 3.
+            round.Pick("GokuSpiritBomb");
+            Assert.Equal(1, gun.ammo);
         }
 
         [Fact]
@@ -67,8 +71,11 @@ namespace AnimeCards.Tests
         {
             using Round round = new Round();
             round.Pick("GojoInfiniteVoid");
+            round.Pick("GojoInfiniteVoid");
             Assert.NotNull(round.One.GetComponent<TimeStopEffect>());
 
+            // Both copies go in one frame, as when all cards are cleared.
+            PluginFixture.Card("GojoInfiniteVoid").GetComponent<ApplyCardStats>().Remove(round.One);
             PluginFixture.Card("GojoInfiniteVoid").GetComponent<ApplyCardStats>().Remove(round.One);
             EngineLoop.RunFrame(0f);
             Assert.Null(round.One.GetComponent<TimeStopEffect>());

@@ -115,11 +115,11 @@ namespace AnimeCards
                 normalizedToClass[normClass] = className;
             }
 
-            if (!string.IsNullOrEmpty(cardTitle))
+            if (!string.IsNullOrEmpty(cardTitle) && !string.IsNullOrEmpty(className))
             {
                 string normTitle = NormalizeName(cardTitle);
-                // Maps the title to the class name even when className is null or empty, in which
-                // case the title resolves to that value.
+                // Maps the title to the class name only when there is one, so the title never
+                // resolves to null or empty.
                 normalizedToClass[normTitle] = className;
             }
         }
@@ -299,6 +299,7 @@ namespace AnimeCards
                         artTextures[resolvedName] = tex;
                         return tex;
                     }
+                    UnityEngine.Object.Destroy(tex);
                 }
                 else
                 {

@@ -9,6 +9,11 @@ namespace AnimeCards
     {
         private Player player;
 
+        /// <summary>
+        /// Seconds left of the speed boost from the last block.
+        /// </summary>
+        private float boostTime;
+
         private void Start()
         {
             player = GetComponent<Player>();
@@ -20,6 +25,15 @@ namespace AnimeCards
         {
             if (player != null && player.data != null && player.data.block != null)
                 player.data.block.BlockAction -= OnBlock;
+            if (boostTime > 0f)
+                player.data.stats.movementSpeed /= 1.4f;
+        }
+
+        private void Update()
+        {
+            if (boostTime <= 0f) return;
+            boostTime -= Time.deltaTime;
+            if (boostTime <= 0f) player.data.stats.movementSpeed /= 1.4f;
         }
 
         private void OnBlock(BlockTrigger.BlockTriggerType trigger)
@@ -36,9 +50,10 @@ namespace AnimeCards
             
             if (player.data.stats != null)
             {
-                // Multiplies the current speed and is never undone here, so repeated blocks
-                // compound: two blocks give 1.96x.
-                player.data.stats.movementSpeed *= 1.4f; // Speed boost
+                // The boost lasts 1.75 seconds, as long as a time stop; a block during it only
+                // starts the time again, so repeated blocks do not compound.
+                if (boostTime <= 0f) player.data.stats.movementSpeed *= 1.4f; // Speed boost
+                boostTime = 1.75f;
             }
         }
     }

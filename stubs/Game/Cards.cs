@@ -101,7 +101,7 @@ public class CardInfoDisplayer : MonoBehaviour
 /// <summary>
 /// On a card's object: puts the card's own modifiers (its Gun, CharacterStatModifiers and Block,
 /// set by the card's SetupStats) on a player. A factor multiplies the player's value, so copies
-/// compound; counts and additive fields add.
+/// compound; counts and additive fields add, and the magazine keeps at least one round.
 /// </summary>
 public class ApplyCardStats : MonoBehaviour
 {
@@ -124,7 +124,7 @@ public class ApplyCardStats : MonoBehaviour
         gun.reloadTimeAdd += cardGun.reloadTimeAdd;
         gun.slow += cardGun.slow;
         gun.spread += cardGun.spread;
-        gun.ammo += cardGun.ammo;
+        gun.ammo = Mathf.Max(1, gun.ammo + cardGun.ammo);
         gun.numberOfProjectiles += cardGun.numberOfProjectiles;
         gun.reflects += cardGun.reflects;
         gun.unblockable |= cardGun.unblockable;

@@ -9,7 +9,8 @@ using System.Reflection;
 namespace UnityEngine
 {
     /// <summary>
-    /// Base of everything the engine owns. Destroy takes effect at the end of the current frame.
+    /// Base of everything the engine owns. Destroy takes effect at the end of the current frame,
+    /// DestroyImmediate at once.
     /// </summary>
     public class Object
     {
@@ -20,6 +21,14 @@ namespace UnityEngine
             if (obj != null)
             {
                 EngineLoop.pendingDestroy.Add(obj);
+            }
+        }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if (obj != null)
+            {
+                EngineLoop.Remove(obj);
             }
         }
 
@@ -266,17 +275,22 @@ namespace UnityEngine
             pendingDestroy.Clear();
             foreach (Object obj in doomed)
             {
-                if (obj is GameObject gameObject && GameObject.live.Remove(gameObject))
-                {
-                    foreach (Component component in gameObject.components)
-                    {
-                        Send(component, "OnDestroy");
-                    }
-                }
-                else if (obj is Component component && component.gameObject.components.Remove(component))
+                Remove(obj);
+            }
+        }
+
+        internal static void Remove(Object obj)
+        {
+            if (obj is GameObject gameObject && GameObject.live.Remove(gameObject))
+            {
+                foreach (Component component in gameObject.components)
                 {
                     Send(component, "OnDestroy");
                 }
+            }
+            else if (obj is Component component && component.gameObject.components.Remove(component))
+            {
+                Send(component, "OnDestroy");
             }
         }
 
