@@ -6,7 +6,7 @@ using System;
 namespace AnimeCards.Cards
 {
     // ==========================================
-    // DRAGON BALL 1
+    // DRAGON BALL
     // ==========================================
 
     public class BrolyWrathfulSaiyan : AnimeCardBase
