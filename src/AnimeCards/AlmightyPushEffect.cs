@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// MHA Present Mic: Shock Waves - Knockback nearby enemies on block
+    /// Naruto Pain: Almighty Push - Knockback nearby enemies on block
     /// </summary>
     public class AlmightyPushEffect : MonoBehaviour
     {

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// Bleach Ichigo: Bankai Getsuga Tensho - Continuous HP drain for self
+    /// Naruto: Baryon Mode - Continuous HP drain for self
     /// </summary>
     public class BaryonModeEffect : MonoBehaviour
     {

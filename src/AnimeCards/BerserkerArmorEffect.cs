@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// JJK Sukuna: Dismantle Aura - Bonus movespeed and lifesteal at low HP
+    /// Berserk Guts: Berserker Armor - Bonus movespeed and lifesteal at low HP
     /// </summary>
     public class BerserkerArmorEffect : MonoBehaviour
     {

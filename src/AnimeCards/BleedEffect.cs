@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// P5 Violence: Bleeding - Damage over time applied by projectiles
+    /// Bleeding - Damage over time applied by projectiles
     /// </summary>
     public class BleedEffect : MonoBehaviour
     {

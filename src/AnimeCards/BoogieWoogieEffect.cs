@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// HxH Kikyo: Boogie Woogie - Swap positions with nearest enemy on block
+    /// JJK Todo: Boogie Woogie - Swap positions with nearest enemy on block
     /// </summary>
     public class BoogieWoogieEffect : MonoBehaviour
     {

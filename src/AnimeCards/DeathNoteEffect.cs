@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// JJK Okkotsu: Cursed Technique Reverse - Listens to the gun's shots without applying any effect
+    /// Death Note - Listens to the gun's shots without applying any effect
     /// </summary>
     public class DeathNoteEffect : MonoBehaviour
     {

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// JJK Megumi: Explosion Stun
+    /// Konosuba Megumin: Explosion Stun
     /// Every shot briefly stuns the shooter
     /// </summary>
     public class ExplosionStunEffect : MonoBehaviour

@@ -55,7 +55,7 @@ namespace AnimeCards
                 float distance = Vector2.Distance(enemy.transform.position, this.player.transform.position);
                 if (distance < 18f) // Wide radius explosion on block
                 {
-                    Vector2 dir = (Vector2)(enemy.transform.position - this.player.transform.position).normalized;
+                    Vector2 dir = (enemy.transform.position - this.player.transform.position).normalized;
                     // When both players stand on the same spot the normalized vector is near zero,
                     // so the push falls back to straight up instead of applying no force.
                     if (dir.sqrMagnitude < 0.01f) dir = Vector2.up;

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// DBZ Kid Buu: Instant Transmission - Blink forward while blocking
+    /// DBZ Goku: Instant Transmission - Blink forward while blocking
     /// </summary>
     public class InstantTransmissionEffect : MonoBehaviour
     {

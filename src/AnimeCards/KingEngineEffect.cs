@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// HxH Killua: King Engine - Emits an aura that briefly stuns nearby enemies every half second
+    /// One Punch Man King: King Engine - Emits an aura that briefly stuns nearby enemies every half second
     /// </summary>
     public class KingEngineEffect : MonoBehaviour
     {

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// MHA All Might: Room Shambles - Swap position with enemy on block
+    /// One Piece Law: Room Shambles - Swap position with enemy on block
     /// </summary>
     public class RoomShamblesEffect : MonoBehaviour
     {
@@ -39,18 +39,18 @@ namespace AnimeCards
             {
                 for (int i = 0; i < PlayerManager.instance.players.Count; i++)
                 {
-                    Player obj = PlayerManager.instance.players[i];
+                    Player enemy = PlayerManager.instance.players[i];
                     // Only living players on another team are candidates; teammates are never
                     // swapped.
-                    if (obj != null && obj.playerID != player.playerID && obj.teamID != player.teamID && obj.data != null && !obj.data.dead)
+                    if (enemy != null && enemy.playerID != player.playerID && enemy.teamID != player.teamID && enemy.data != null && !enemy.data.dead)
                     {
-                        float dist = Vector3.Distance(player.transform.position, obj.transform.position);
+                        float dist = Vector3.Distance(player.transform.position, enemy.transform.position);
                         // Strict less-than keeps the earlier player in list order when two are
                         // exactly equally close.
                         if (dist < closestDist)
                         {
                             closestDist = dist;
-                            closestEnemy = obj;
+                            closestEnemy = enemy;
                         }
                     }
                 }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// Death Note: Ruler's Authority - Causes nearby enemies to struggle upward when blocking.
+    /// Solo Leveling Sung Jinwoo: Ruler's Authority - Causes nearby enemies to struggle upward when blocking.
     /// </summary>
     public class RulersAuthorityEffect : MonoBehaviour
     {

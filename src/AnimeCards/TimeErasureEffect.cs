@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// OP Code Geass: Rebellion Corner! - Blinks you forward in your aim direction and greatly boosts your speed on block.
+    /// JoJo Diavolo: King Crimson Time Erasure - Blinks you forward in your aim direction and greatly boosts your speed on block.
     /// </summary>
     public class TimeErasureEffect : MonoBehaviour
     {

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace AnimeCards
 {
     /// <summary>
-    /// P5 Victory: Frost Phoenix - Slowly regens health
+    /// JoJo Dio: Vampire Regeneration - Slowly regens health
     /// </summary>
     public class VampireRegenEffect : MonoBehaviour
     {
