@@ -264,10 +264,10 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var shield = player.gameObject.GetComponent<ConquerorsHakiEffect>();
+            var effect = player.gameObject.GetComponent<ConquerorsHakiEffect>();
             // Unity's overloaded null check also catches a component that was already destroyed.
             // Object.DestroyImmediate takes effect right away, not at the end of the frame.
-            if (shield != null) Object.DestroyImmediate(shield);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new[] { Stat(true, "Steam Blast on Block", "Repels & Stuns nearby enemies"), Stat(true, "Max Health", "+45%"), Stat(false, "Block Cooldown", "+30%") };
     }
@@ -400,9 +400,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var bubble = player.gameObject.GetComponent<LimitlessInfinityEffect>();
+            var effect = player.gameObject.GetComponent<LimitlessInfinityEffect>();
             // The component is destroyed at once, so GetComponent no longer returns it.
-            if (bubble != null) Object.DestroyImmediate(bubble);
+            if (effect != null) Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() => new[] { Stat(true, "Black Hole Shield", "Absorbs & slows nearby bullets"), Stat(true, "Extra Block", "+1") };
     }

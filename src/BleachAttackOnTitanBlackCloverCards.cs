@@ -154,11 +154,11 @@ public class AizenKyokaSuigetsu : AnimeCardBase
     /// </summary>
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
-        var e = player.gameObject.GetComponent<TimeStopEffect>();
+        var effect = player.gameObject.GetComponent<TimeStopEffect>();
         // The null check covers a component that is already gone. Object here is
         // UnityEngine.Object, and DestroyImmediate takes effect at once rather than at the end of
         // the frame.
-        if (e != null) Object.DestroyImmediate(e);
+        if (effect != null) Object.DestroyImmediate(effect);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -197,8 +197,8 @@ public class AizenHogyoku : AnimeCardBase
     /// </summary>
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
-        var e = player.gameObject.GetComponent<VampireRegenEffect>();
-        if (e != null) Object.DestroyImmediate(e);
+        var effect = player.gameObject.GetComponent<VampireRegenEffect>();
+        if (effect != null) Object.DestroyImmediate(effect);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -632,8 +632,8 @@ public class YamiDarkCloakedDimensionSlash : AnimeCardBase
     /// </summary>
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
-        var e = player.gameObject.GetComponent<AlmightyPushEffect>();
-        if (e != null) Object.DestroyImmediate(e);
+        var effect = player.gameObject.GetComponent<AlmightyPushEffect>();
+        if (effect != null) Object.DestroyImmediate(effect);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]
@@ -697,8 +697,8 @@ public class JuliusChronoStasisTime : AnimeCardBase
     /// </summary>
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
     {
-        var e = player.gameObject.GetComponent<KingEngineEffect>();
-        if (e != null) Object.DestroyImmediate(e);
+        var effect = player.gameObject.GetComponent<KingEngineEffect>();
+        if (effect != null) Object.DestroyImmediate(effect);
     }
 
     protected override CardInfoStat[] GetStats() => new CardInfoStat[]

@@ -26,8 +26,8 @@ namespace AnimeCards.Cards
     }
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
         // Removes only one component per call; a null check covers a player that never got one.
-        var el = player.gameObject.GetComponent<VampireRegenEffect>();
-        if (el != null) UnityEngine.Object.DestroyImmediate(el);
+        var effect = player.gameObject.GetComponent<VampireRegenEffect>();
+        if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
     }
     protected override CardInfoStat[] GetStats() {
         // The 5 HP/s figure is display text; SetupStats sets no regeneration rate.

@@ -21,14 +21,14 @@ namespace AnimeCards.Cards
         public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // Every pick attaches a fresh component, so duplicates stack on the same GameObject.
-            player.gameObject.AddComponent<AnimeCards.BoogieWoogieEffect>();
+            player.gameObject.AddComponent<BoogieWoogieEffect>();
         }
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // The first matching component is removed; any further copies stay in place until
             // their own removal runs.
-            var effect = player.gameObject.GetComponent<AnimeCards.BoogieWoogieEffect>();
+            var effect = player.gameObject.GetComponent<BoogieWoogieEffect>();
             if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 

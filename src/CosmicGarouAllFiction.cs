@@ -33,9 +33,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            IAmAtomicEffect e = player.gameObject.GetComponent<IAmAtomicEffect>();
+            IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
             // Skipping the null check would pass null to Destroy when no component is attached.
-            if (e != null) UnityEngine.Object.DestroyImmediate(e);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+130%"), Stat(true, "Bullet Size", "+80%"), Stat(true, "Knockback", "+150%"), Stat(true, "Health", "+40%") }; }
     }

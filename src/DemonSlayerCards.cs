@@ -200,8 +200,8 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var vr = player.gameObject.GetComponent<VampireRegenEffect>();
-            if (vr != null) Object.DestroyImmediate(vr);
+            var effect = player.gameObject.GetComponent<VampireRegenEffect>();
+            if (effect != null) Object.DestroyImmediate(effect);
         }
 
         /// <summary>

@@ -56,8 +56,8 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var bm = player.gameObject.GetComponent<BaryonModeEffect>();
-            if (bm != null) Object.DestroyImmediate(bm);
+            var effect = player.gameObject.GetComponent<BaryonModeEffect>();
+            if (effect != null) Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Movement Speed", "+45%"), Stat(true, "Attack Speed", "+35%"), Stat(true, "Damage", "+25%"), Stat(false, "Health Drain", "2%/s") };
@@ -126,8 +126,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var it = player.gameObject.GetComponent<InstantTransmissionEffect>();
-            if (it != null) Object.DestroyImmediate(it);
+            var effect = player.gameObject.GetComponent<InstantTransmissionEffect>();
+            if (effect != null) Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Instant Teleport on Block", "8m"), Stat(true, "Additional Block", "+1"), Stat(false, "Block Cooldown", "+0.25s") };
@@ -193,8 +193,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            var ba = player.gameObject.GetComponent<BerserkerArmorEffect>();
-            if (ba != null) Object.DestroyImmediate(ba);
+            var effect = player.gameObject.GetComponent<BerserkerArmorEffect>();
+            if (effect != null) Object.DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Max Health", "+25%"), Stat(true, "Crisis Scaling", "Speed & Lifesteal up as HP drops") };

@@ -26,14 +26,14 @@ namespace AnimeCards.Cards
         {
             // Each pick adds another component, so holding two copies leaves two effects on the
             // same player.
-            player.gameObject.AddComponent<AnimeCards.IAmAtomicEffect>();
+            player.gameObject.AddComponent<IAmAtomicEffect>();
         }
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // GetComponent finds only one instance, so removing a single card deletes one effect
             // and leaves any others from other copies or other cards of the same type.
-            var effect = player.gameObject.GetComponent<AnimeCards.IAmAtomicEffect>();
+            var effect = player.gameObject.GetComponent<IAmAtomicEffect>();
             if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 

@@ -22,14 +22,14 @@ namespace AnimeCards.Cards
         {
             // Adds a separate effect instance even when another card has already attached this
             // type.
-            player.gameObject.AddComponent<AnimeCards.AlmightyPushEffect>();
+            player.gameObject.AddComponent<AlmightyPushEffect>();
         }
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // Removal takes only the first instance found, so effects shared with other cards may
             // be left behind.
-            var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
+            var effect = player.gameObject.GetComponent<AlmightyPushEffect>();
             if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 

@@ -32,9 +32,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            KingEngineEffect e = player.gameObject.GetComponent<KingEngineEffect>();
+            KingEngineEffect effect = player.gameObject.GetComponent<KingEngineEffect>();
             // Guard keeps Destroy from being called with null.
-            if (e != null) UnityEngine.Object.DestroyImmediate(e);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Health", "+60%"), Stat(true, "Block Cooldown", "-20%") }; }
     }

@@ -28,8 +28,8 @@ namespace AnimeCards.Cards
     public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
         // Only the first TimeStopEffect found is destroyed, one per removal, leaving any from
         // other copies in place.
-        var el = player.gameObject.GetComponent<TimeStopEffect>();
-        if (el != null) UnityEngine.Object.DestroyImmediate(el);
+        var effect = player.gameObject.GetComponent<TimeStopEffect>();
+        if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
     }
     protected override CardInfoStat[] GetStats() {
         // The 1.75 second freeze shown here is text only; SetupStats sets no freeze length.

@@ -23,14 +23,14 @@ namespace AnimeCards.Cards
         {
             // Adds one more effect component on each pick, even when the player already has this
             // type from another card.
-            player.gameObject.AddComponent<AnimeCards.AlmightyPushEffect>();
+            player.gameObject.AddComponent<AlmightyPushEffect>();
         }
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // Only one matching instance is destroyed, which may be the one another card added
             // instead of this card's own.
-            var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
+            var effect = player.gameObject.GetComponent<AlmightyPushEffect>();
             if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 

@@ -22,14 +22,14 @@ namespace AnimeCards.Cards
         {
             // The same effect type is also attached by other cards, so one player can carry
             // several instances at once.
-            player.gameObject.AddComponent<AnimeCards.AlmightyPushEffect>();
+            player.gameObject.AddComponent<AlmightyPushEffect>();
         }
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // Removes only the first match found; if another card added the same effect, one
             // instance stays on the player.
-            var effect = player.gameObject.GetComponent<AnimeCards.AlmightyPushEffect>();
+            var effect = player.gameObject.GetComponent<AlmightyPushEffect>();
             if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
 

@@ -33,9 +33,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            AlmightyPushEffect p = player.gameObject.GetComponent<AlmightyPushEffect>();
+            AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
             // Null guard for when the component is already gone.
-            if (p != null) UnityEngine.Object.DestroyImmediate(p);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Block Cooldown", "-25%"), Stat(true, "Health", "+40%"), Stat(true, "Reflects", "+2") }; }
     }

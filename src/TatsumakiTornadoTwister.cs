@@ -33,9 +33,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            RulersAuthorityEffect r = player.gameObject.GetComponent<RulersAuthorityEffect>();
+            RulersAuthorityEffect effect = player.gameObject.GetComponent<RulersAuthorityEffect>();
             // Destroy is called only when a component exists.
-            if (r != null) UnityEngine.Object.DestroyImmediate(r);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+90%"), Stat(true, "Bullet Size", "+60%"), Stat(true, "Health", "+35%"), Stat(true, "Knockback", "+100%") }; }
     }

@@ -36,10 +36,10 @@ namespace AnimeCards.Cards
         {
             // GetComponent returns the first match, whichever card added it. The null check covers
             // removal when the component is already gone.
-            IAmAtomicEffect mod = player.gameObject.GetComponent<IAmAtomicEffect>();
+            IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
             // DestroyImmediate is not deferred to the end of the frame, so the effect stops at
             // once.
-            if (mod != null) DestroyImmediate(mod);
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -106,8 +106,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            TimeErasureEffect mod = player.gameObject.GetComponent<TimeErasureEffect>();
-            if (mod != null) DestroyImmediate(mod);
+            TimeErasureEffect effect = player.gameObject.GetComponent<TimeErasureEffect>();
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -149,8 +149,8 @@ namespace AnimeCards.Cards
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
             // The first AlmightyPushEffect found is destroyed, whichever card added it.
-            AlmightyPushEffect mod = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (mod != null) DestroyImmediate(mod);
+            AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -220,8 +220,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            IAmAtomicEffect mod = player.gameObject.GetComponent<IAmAtomicEffect>();
-            if (mod != null) DestroyImmediate(mod);
+            IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -394,8 +394,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            BoogieWoogieEffect mod = player.gameObject.GetComponent<BoogieWoogieEffect>();
-            if (mod != null) DestroyImmediate(mod);
+            BoogieWoogieEffect effect = player.gameObject.GetComponent<BoogieWoogieEffect>();
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()
@@ -460,8 +460,8 @@ namespace AnimeCards.Cards
 
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            AlmightyPushEffect mod = player.gameObject.GetComponent<AlmightyPushEffect>();
-            if (mod != null) DestroyImmediate(mod);
+            AlmightyPushEffect effect = player.gameObject.GetComponent<AlmightyPushEffect>();
+            if (effect != null) DestroyImmediate(effect);
         }
 
         protected override CardInfoStat[] GetStats()

@@ -37,9 +37,9 @@ namespace AnimeCards.Cards
         /// </summary>
         public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            IAmAtomicEffect a = player.gameObject.GetComponent<IAmAtomicEffect>();
+            IAmAtomicEffect effect = player.gameObject.GetComponent<IAmAtomicEffect>();
             // Null guard for when no component is present.
-            if (a != null) UnityEngine.Object.DestroyImmediate(a);
+            if (effect != null) UnityEngine.Object.DestroyImmediate(effect);
         }
         protected override CardInfoStat[] GetStats() { return new CardInfoStat[] { Stat(true, "Damage", "+160%"), Stat(true, "Bullet Size", "+120%"), Stat(true, "Knockback", "+200%"), Stat(false, "Attack Delay", "+35%") }; }
     }
