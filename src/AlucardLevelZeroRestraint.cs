@@ -12,8 +12,8 @@ namespace AnimeCards.Cards
         protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DestructiveRed;
 
         /// <summary>
-        /// Multipliers compound with other cards, so a player at base damage 10 ends at 23 after
-        /// this card, and at 52.9 if it is taken twice.
+        /// Multipliers compound with other cards, so a player at base damage 10 ends at 18 after
+        /// this card, and at 32.4 if it is taken twice.
         /// </summary>
         public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
         {

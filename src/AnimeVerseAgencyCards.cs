@@ -137,7 +137,7 @@ namespace AnimeCards.Cards
 
         /// <summary>
         /// Each call adds a new AlmightyPushEffect, even if the player already has one. Taking this
-        /// card twice, or together with the Makima card, leaves several components on the same
+        /// card twice, or together with ControlDevilBang, leaves several components on the same
         /// object.
         /// </summary>
         public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
@@ -518,8 +518,8 @@ namespace AnimeCards.Cards
 
         public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
         {
-            // Takes the damage, attack and health factors of Yhwach and Dante and gives them all
-            // at once.
+            // Takes Yhwach's damage and health factors and Dante's knockback, adds a 0.75 attack
+            // delay, and gives them all at once.
             gun.damage *= 2.2f;
             gun.attackSpeed *= 0.75f;
             gun.knockback *= 2.5f;

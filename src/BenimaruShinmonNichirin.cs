@@ -6,7 +6,7 @@ using UnityEngine.UI;
 namespace AnimeCards.Cards
 {
     /// <summary>
-    /// Rare card with the largest multipliers here. It also attaches an IAmAtomicEffect, the same
+    /// Rare card with large multipliers. It also attaches an IAmAtomicEffect, the same
     /// component other cards attach.
     /// </summary>
     public class BenimaruShinmonNichirin : AnimeCardBase

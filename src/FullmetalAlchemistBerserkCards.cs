@@ -7,7 +7,7 @@ using HarmonyLib;
 
 namespace AnimeCards.Cards;
 
-// --- FULLMETAL ALCHEMIST: EDWARD ELRIC, ROY MUSTANG & ALPHONSE ELRIC CARDS (v2.0.0) ---
+// --- FULLMETAL ALCHEMIST: EDWARD ELRIC, ROY MUSTANG & ALPHONSE ELRIC CARDS ---
 
 public class EdwardTransmutation : AnimeCardBase
 {
@@ -73,7 +73,7 @@ public class AlphonseIronBody : AnimeCardBase
 }
 
 
-// --- BERSERK: GUTS CARDS (v2.0.0) ---
+// --- BERSERK: GUTS CARDS ---
 
 public class GutsDragonslayer : AnimeCardBase
 {

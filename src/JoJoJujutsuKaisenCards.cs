@@ -4,8 +4,8 @@ using UnboundLib;
 namespace AnimeCards.Cards
 {
     /// <summary>
-    /// Two cards add TimeStopEffect: this one and GojoInfiniteVoid. Holding both, or two copies of
-    /// either, puts several TimeStopEffect components on the same player object. RemoveCardEffect
+    /// Several cards add TimeStopEffect, this one and GojoInfiniteVoid among them. Holding two, or
+    /// two copies of one, puts several TimeStopEffect components on the same player object. RemoveCardEffect
     /// finds one with GetComponent and destroys only that one, so each removal takes away one
     /// component. The 1.75s on the card face is display text only; the duration is not set here.
     /// </summary>
@@ -87,8 +87,7 @@ namespace AnimeCards.Cards
     public class SukunaCleave : AnimeCardBase { protected override string GetTitle() => "Sukuna: Cleave & Dismember"; protected override string GetDescription() => "A razor-sharp slash adjusted to the toughness of the target."; protected override CardInfo.Rarity GetRarity() => CardInfo.Rarity.Uncommon; protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.DestructiveRed; public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block) { gun.damage *= 1.55f; gun.unblockable = true; gun.attackSpeed *= 1.2f; } protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Damage", "+55%"), Stat(true, "Unblockable", "Ignores Shield"), Stat(false, "Attack Delay", "+20%") }; }
     
     /// <summary>
-    /// Mathf.Max keeps the magazine at one or more rounds: 3 becomes 2, and 1 stays 1. The floor
-    /// applies again for every copy taken, so stacking copies never takes ammo to zero. Damage is
+    /// Ammo is added to the player's, so this takes 1 round off the magazine: 3 becomes 2. Damage is
     /// multiplied by 3.00 for "+200%" and projectile speed by 2.5 for "+150%". Two copies give 9x
     /// damage, because the multipliers compound rather than add.
     /// </summary>

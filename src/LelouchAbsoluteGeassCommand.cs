@@ -17,7 +17,7 @@ namespace AnimeCards.Cards
             gun.damage *= 2.00f;
             gun.projectileSpeed *= 1.60f;
             // The block cooldown multiplier shrinks by a quarter: a 4-second cooldown becomes 3.
-            // Two copies give 2.25.
+            // Two copies give 0.5625.
             block.cdMultiplier *= 0.75f;
         }
 

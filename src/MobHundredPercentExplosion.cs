@@ -650,8 +650,7 @@ namespace AnimeCards.Cards
         }
 
         /// <summary>
-        /// TimeErasureEffect is attached only by this card, so each instance on a player
-        /// corresponds to one copy of it.
+        /// Each copy of this card attaches its own TimeErasureEffect; other cards attach it too.
         /// </summary>
         public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {

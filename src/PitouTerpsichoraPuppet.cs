@@ -328,7 +328,7 @@ public class CidKagenouIAmAtomic : AnimeCardBase {
         gun.attackSpeed *= 1.4f;
     }
     /// <summary>
-    /// Like the Ainz card, this adds IAmAtomicEffect on apply and removes one instance on removal,
+    /// Like AinzOoalGownFallenDown, this adds IAmAtomicEffect on apply and removes one instance on removal,
     /// so the two cards share a component type.
     /// </summary>
     public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
@@ -394,7 +394,7 @@ public class AnosVoldigoadLogicShatter : AnimeCardBase {
         gun.damage *= 2.3f;
         statModifiers.health *= 1.7f;
         // One extra respawn is added on top of any from other cards. For example, this card
-        // together with the Subaru card gives +3.
+        // together with SubaruReturnByDeathCheckpoint gives +3.
         statModifiers.respawns += 1;
     }
     protected override CardInfoStat[] GetStats() { return new CardInfoStat[]{ Stat(true, "Damage", "+130%"), Stat(true, "Health", "+70%"), Stat(true, "Respawns", "+1") }; }

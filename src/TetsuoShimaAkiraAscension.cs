@@ -99,8 +99,7 @@ namespace AnimeCards.Cards
 
         public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            // This component is destroyed again in RemoveCardEffect. Only this card adds
-            // TimeErasureEffect, so one add is matched by one remove.
+            // This component is destroyed again in RemoveCardEffect, one instance per removal.
             player.gameObject.AddComponent<TimeErasureEffect>();
         }
 
@@ -387,8 +386,7 @@ namespace AnimeCards.Cards
 
         public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats)
         {
-            // Only this card adds BoogieWoogieEffect, so RemoveCardEffect's single destroy undoes
-            // it.
+            // RemoveCardEffect's single destroy undoes this one add.
             player.gameObject.AddComponent<BoogieWoogieEffect>();
         }
 

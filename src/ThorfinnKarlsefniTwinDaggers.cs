@@ -18,7 +18,7 @@ namespace AnimeCards.Cards
 
         public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
         {
-            // The largest move speed factor among these cards; two copies give 2.56 times.
+            // Two copies give 2.56 times the move speed.
             statModifiers.movementSpeed *= 1.6f;
             // A 0.65 delay factor is listed as +35% attack speed; the true rate rises by about
             // 54%.

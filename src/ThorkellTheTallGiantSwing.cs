@@ -7,7 +7,7 @@ using BepInEx;
 namespace AnimeCards.Cards
 {
     /// <summary>
-    /// Rare card with the largest damage factor here, plus big bullets, knockback and health.
+    /// Rare card with a large damage factor, plus big bullets, knockback and health.
     /// </summary>
     public class ThorkellTheTallGiantSwing : AnimeCardBase
     {
