@@ -5,9 +5,10 @@ namespace AnimeCards.Cards
 {
     /// <summary>
     /// Several cards add TimeStopEffect, this one and GojoInfiniteVoid among them. Holding two, or
-    /// two copies of one, puts several TimeStopEffect components on the same player object. RemoveCardEffect
-    /// finds one with GetComponent and destroys only that one, so each removal takes away one
-    /// component. The 1.75s on the card face is display text only; the duration is not set here.
+    /// two copies of one, puts several TimeStopEffect components on the same player object.
+    /// RemoveCardEffect finds one with GetComponent and destroys only that one, so each removal
+    /// takes away one component. The 1.75s on the card face is display text only; the duration is
+    /// not set here.
     /// </summary>
     public class JotaroTimeStopCounter : AnimeCardBase { protected override string GetTitle() => "Jotaro: Same Type of Stand"; protected override string GetDescription() => "Realize your Stand possesses the same power: counter with your own time stop on block."; protected override CardInfo.Rarity GetRarity() => CardInfo.Rarity.Rare; protected override CardThemeColor.CardThemeColorType GetTheme() => CardThemeColor.CardThemeColorType.ColdBlue; public override void SetupStats(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block) { block.additionalBlocks++; block.cdMultiplier *= 1.20f; } public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) => player.gameObject.AddComponent<TimeStopEffect>(); public override void RemoveCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) { var comp = player.gameObject.GetComponent<TimeStopEffect>(); if (comp != null) Object.DestroyImmediate(comp); } protected override CardInfoStat[] GetStats() => new CardInfoStat[] { Stat(true, "Time Stop on Block", "1.75s"), Stat(true, "Extra Block", "+1"), Stat(false, "Block Cooldown", "+20%") }; }
     

@@ -328,8 +328,8 @@ public class CidKagenouIAmAtomic : AnimeCardBase {
         gun.attackSpeed *= 1.4f;
     }
     /// <summary>
-    /// Like AinzOoalGownFallenDown, this adds IAmAtomicEffect on apply and removes one instance on removal,
-    /// so the two cards share a component type.
+    /// Like AinzOoalGownFallenDown, this adds IAmAtomicEffect on apply and removes one instance on
+    /// removal, so the two cards share a component type.
     /// </summary>
     public override void ApplyCardEffect(Player player, Gun gun, GunAmmo gunAmmo, CharacterData data, HealthHandler health, Gravity gravity, Block block, CharacterStatModifiers characterStats) {
         player.gameObject.AddComponent<IAmAtomicEffect>();
